@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PropertyBuilder
+{
+    public class PropertyBuilderFormTests
+    {
+        [Fact]
+        public void CopyToClipboardCopiesTheBuiltProperties()
+        {
+            using (var form = new PropertyBuilderForm())
+            {
+                form.Show();
+                form.Controls["txtIngredients"].Text = "int age;";
+                ((Button)form.Controls["btnBuild"]).PerformClick();
+                ((Button)form.Controls["btnCopyToClipboard"]).PerformClick();
+
+                Assert.Contains("private int _age;", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void OutputThrowsWhenTypeAndNameHaveNoSpace()
+        {
+            using (var form = new PropertyBuilderForm())
+            {
+                Assert.Throws<IndexOutOfRangeException>(() => form.Output(new List<string> { "intage" }));
+            }
+        }
+    }
+}
