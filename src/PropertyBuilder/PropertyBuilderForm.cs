@@ -19,7 +19,7 @@ namespace PropertyBuilder
         private void btnBuild_Click(object sender, EventArgs e)
         {
             List<string> preList = txtIngredients.Text.Split(';').ToList();
-            var list = preList.Select(text => text.Replace("\r\n", "")).ToList();
+            var list = preList.Select(text => text.Replace(Environment.NewLine, "")).ToList();
 
             try
             {

@@ -8,6 +8,22 @@ namespace PropertyBuilder
     public class PropertyBuilderFormTests
     {
         [Fact]
+        public void BuildPropertiesBuildsAFieldAndAPropertyForEachLine()
+        {
+            using (var form = new PropertyBuilderForm())
+            {
+                form.Show();
+                form.Controls["txtIngredients"].Text = "int age;" + Environment.NewLine + "string name;";
+                ((Button)form.Controls["btnBuild"]).PerformClick();
+
+                string built = form.Controls["txtBuiltProperties"].Text;
+                Assert.Contains("private string _name;", built);
+                Assert.Contains("public string Name", built);
+                Assert.Contains("OnPropertyChanged(\"Age\");", built);
+            }
+        }
+
+        [Fact]
         public void CopyToClipboardCopiesTheBuiltProperties()
         {
             using (var form = new PropertyBuilderForm())
