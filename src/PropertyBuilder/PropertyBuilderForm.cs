@@ -58,7 +58,7 @@ namespace PropertyBuilder
                     break;
                 }
 
-                string[] split = item.Split(' ');
+                string[] split = item.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 type = split[0];
                 name = split[1];
                 

@@ -13,10 +13,11 @@ namespace PropertyBuilder
             using (var form = new PropertyBuilderForm())
             {
                 form.Show();
-                form.Controls["txtIngredients"].Text = "int age;" + Environment.NewLine + "string name;";
+                form.Controls["txtIngredients"].Text = "int age; bool  done;" + Environment.NewLine + "string name;";
                 ((Button)form.Controls["btnBuild"]).PerformClick();
 
                 string built = form.Controls["txtBuiltProperties"].Text;
+                Assert.Contains("private bool _done;", built);
                 Assert.Contains("private string _name;", built);
                 Assert.Contains("public string Name", built);
                 Assert.Contains("OnPropertyChanged(\"Age\");", built);
